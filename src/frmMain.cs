@@ -1,5 +1,4 @@
 using DrabeZo.Commond;
-using DrabeZo.Filter;
 using System;
 using System.Collections.Generic;
 using System.Data;

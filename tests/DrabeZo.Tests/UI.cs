@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DrabeZo.Tests
+{
+    /// <summary>
+    /// Drives the program's forms the way a user does: shows them, reaches their controls, clicks,
+    /// and answers the dialogs they open.
+    /// </summary>
+    static class UI
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, All).GetValue(o);
+        }
+
+        public static void Set(object o, string name, object value)
+        {
+            o.GetType().GetField(name, All).SetValue(o, value);
+        }
+
+        public static object Call(object o, string method, params object[] args)
+        {
+            return o.GetType().GetMethod(method, All).Invoke(o, args);
+        }
+
+        public static void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// Runs act; each form that opens meanwhile is handed to answer (which may type, click
+        /// or close it), and is closed if still open. Returns the texts the opened forms showed.
+        /// </summary>
+        public static List<string> Answer(Action act, Action<Form> answer = null)
+        {
+            List<string> seen = new List<string>();
+            HashSet<Form> before = new HashSet<Form>();
+            foreach (Form f in Application.OpenForms) before.Add(f);
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(OpenForms()))
+                {
+                    if (before.Contains(f) || !f.Visible) continue;
+                    before.Add(f);
+                    seen.Add(TextOf(f));
+                    if (answer != null) answer(f);
+                    if (!f.IsDisposed && f.Visible) f.Close();
+                }
+            };
+            timer.Start();
+            try { act(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+
+        /// <summary>
+        /// Gives the form the X input focus, as a click on it would, so that Form.ActiveForm is
+        /// the form (Xvfb has no window manager to do it).
+        /// </summary>
+        public static void Focus(Form f)
+        {
+            Pump(100);
+            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start("xdotool", "windowfocus --sync " + f.Handle))
+            {
+                p.WaitForExit();
+            }
+            Pump(100);
+        }
+
+        /// <summary>
+        /// Makes a new empty folder the working folder, where the program keeps its database.
+        /// </summary>
+        public static string NewWorkingFolder()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "DrabeZo.Tests." + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            Environment.CurrentDirectory = dir;
+            return dir;
+        }
+
+        static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form f in Application.OpenForms) yield return f;
+        }
+
+        /// <summary>
+        /// A message box's text, or a form's title.
+        /// </summary>
+        static string TextOf(Form f)
+        {
+            FieldInfo msg = f.GetType().GetField("msgbox_text", All);
+            return msg != null ? (string)msg.GetValue(f) : f.Text;
+        }
+    }
+}
