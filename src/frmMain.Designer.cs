@@ -506,7 +506,6 @@ namespace DrabeZo
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Consolas", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dgvToolData.RowsDefaultCellStyle = dataGridViewCellStyle4;
             this.dgvToolData.RowTemplate.Height = 27;
-            this.dgvToolData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.ColumnHeaderSelect;
             this.dgvToolData.StandardTab = true;
             // 
             // Col00
@@ -572,6 +571,8 @@ namespace DrabeZo
                 resources.ApplyResources(this.Col08, "Col08");
             this.Col08.Name = "Col08";
             this.Col08.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // Mono checks the columns' sort mode when this is set, so it follows the columns.
+            this.dgvToolData.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.ColumnHeaderSelect;
             // 
             // tabP3
             // 

@@ -198,6 +198,11 @@ namespace DrabeZo
             
             DataBaseCreate();
 
+            // Mono shows a tab page only when the selected index changes, and swapping pages
+            // can leave it unchanged, so the selected page is chosen again after each swap.
+            tabCtr.ControlAdded += tabCtr_PagesChanged;
+            tabCtr.ControlRemoved += tabCtr_PagesChanged;
+
             lblT3Para14.Visible = false;
             numT3GangCount.Visible = false;
         }
@@ -251,6 +256,15 @@ namespace DrabeZo
 
             numT3TargetAngle.Enabled = false;
             numT3TargetTorque.Enabled = true;
+        }
+
+        private void tabCtr_PagesChanged(object sender, ControlEventArgs e)
+        {
+            if (tabCtr.TabCount == 0)
+                return;
+            TabPage page = tabCtr.SelectedTab;
+            tabCtr.SelectedIndex = -1;
+            tabCtr.SelectedTab = page;
         }
 
         private void frmMain_Resize(object sender, EventArgs e)
