@@ -247,6 +247,7 @@ namespace DrabeZo
             this.tsBtnConnect.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.tsBtnConnect.Image = global::DrabeZo.Properties.Resources.Connect;
             this.tsBtnConnect.Name = "tsBtnConnect";
+            this.tsBtnConnect.Click += new System.EventHandler(this.btnConnect_Click);
             // 
             // toolStripSeparator1
             // 

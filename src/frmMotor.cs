@@ -114,6 +114,17 @@ namespace DrabeZo
             // 取得并设定串行端口名数组，重新制作串行端口下拉選單.='並設定串口名數組, 重新製作串口下拉菜單'
             this.cboPortSMI.Items.AddRange(this.GetComPortList().ToArray());
             if (this.cboPortSMI.Items.Count > 0) this.cboPortSMI.SelectedIndex = 0;
+            // Mono shows a tab page only when the selected index changes, and swapping pages
+            // can leave it unchanged, so the selected page is chosen again after each swap.
+            tabCtr.ControlAdded += tabCtr_PagesChanged;
+            tabCtr.ControlRemoved += tabCtr_PagesChanged;
+        }
+        private void tabCtr_PagesChanged(object sender, ControlEventArgs e)
+        {
+            if (tabCtr.TabCount == 0) return;
+            TabPage page = tabCtr.SelectedTab;
+            tabCtr.SelectedIndex = -1;
+            tabCtr.SelectedTab = page;
         }
         private void frmMotor_Load(object sender, EventArgs e)
         {
