@@ -2312,8 +2312,9 @@ namespace DrabeZo
             NumericUpDown num;
             num = (NumericUpDown)sender;
             // The edited value is compared with the last value read or written, so the colour
-            // shows which fields have unsent changes.
-            if (num.Value == process[index])
+            // shows which fields have unsent changes. Boxes with one decimal place hold tenths in
+            // process, as they are read and written.
+            if (num.Value * (num.DecimalPlaces == 1 ? 10 : 1) == process[index])
             {
                 num.BackColor = Color.LightYellow;
                 ModifySatus[index] = 0;

@@ -94,6 +94,36 @@ namespace DrabeZo.Tests
             return dir;
         }
 
+        /// <summary>
+        /// Answers Mono's open or save file dialog with a path, as a user types it and clicks
+        /// Open or Save.
+        /// </summary>
+        public static Action<Form> FileName(string path)
+        {
+            return delegate (Form f)
+            {
+                foreach (Control c in f.Controls)
+                    if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown && !(c.GetType().Name == "DirComboBox"))
+                        c.Text = path;
+                foreach (Control c in f.Controls)
+                    if (c is Button && (c.Text == "Open" || c.Text == "Save"))
+                        ((Button)c).PerformClick();
+            };
+        }
+
+        /// <summary>
+        /// The parameter screen as the launcher opens it, in a new working folder.
+        /// </summary>
+        public static frmMain OpenMain()
+        {
+            NewWorkingFolder();
+            frmMain f = null;
+            Answer(() => { f = new frmMain(); });
+            f.Show();
+            Pump(200);
+            return f;
+        }
+
         static IEnumerable<Form> OpenForms()
         {
             foreach (Form f in Application.OpenForms) yield return f;
