@@ -121,7 +121,7 @@ namespace DrabeZo
         }
         private void tabCtr_PagesChanged(object sender, ControlEventArgs e)
         {
-            if (tabCtr.TabCount == 0) return;
+            if (tabCtr.SelectedIndex < 0 || tabCtr.SelectedIndex >= tabCtr.TabCount) return;
             TabPage page = tabCtr.SelectedTab;
             tabCtr.SelectedIndex = -1;
             tabCtr.SelectedTab = page;
