@@ -1808,7 +1808,7 @@ namespace DrabeZo
                                     }
                                 }
                                 if (SlideWindow == 0)
-                                    SlideWindow = Point - 1;
+                                    SlideWindow = Point - i - 1;
                             }
                         }
                         else if (Response[i] == 0x01)

@@ -59,8 +59,13 @@ namespace DrabeZo.Tests
                     if (before.Contains(f) || !f.Visible) continue;
                     before.Add(f);
                     seen.Add(TextOf(f));
-                    if (answer != null) answer(f);
-                    if (!f.IsDisposed && f.Visible) f.Close();
+                    // Answered outside the tick, so that a dialog the answer opens is seen too.
+                    Form form = f;
+                    form.BeginInvoke(new Action(delegate
+                    {
+                        if (answer != null) answer(form);
+                        if (!form.IsDisposed && form.Visible) form.Close();
+                    }));
                 }
             };
             timer.Start();
@@ -76,9 +81,9 @@ namespace DrabeZo.Tests
         public static void Focus(Form f)
         {
             Pump(100);
-            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start("xdotool", "windowfocus --sync " + f.Handle))
+            using (System.Diagnostics.Process p = System.Diagnostics.Process.Start("xdotool", "windowfocus " + f.Handle))
             {
-                p.WaitForExit();
+                p.WaitForExit(2000);
             }
             Pump(100);
         }

@@ -1,0 +1,70 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace DrabeZo.Tests
+{
+    /// <summary>
+    /// Runs the controller stand-in (stubs/controller.py) on a pseudo-terminal for one test and
+    /// reads its log. The test process needs stubs/ptyshim.so in LD_PRELOAD (test.sh sets it).
+    /// </summary>
+    sealed class StandIn : IDisposable
+    {
+        public readonly string Port;
+        readonly string log;
+        readonly Process process;
+
+        public StandIn()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(root, "stubs")))
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            string dir = UI.NewWorkingFolder();
+            Port = Path.Combine(dir, "ttyS0");
+            log = Path.Combine(dir, "controller.log");
+            process = Process.Start(new ProcessStartInfo("python3", string.Format("\"{0}\" \"{1}\" \"{2}\"", Path.Combine(root, "stubs", "controller.py"), Port, log)) { UseShellExecute = false });
+            while (!File.Exists(log) || !Log.Contains("ready"))
+                Thread.Sleep(50);
+        }
+
+        public string Log
+        {
+            get
+            {
+                using (FileStream fs = new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (StreamReader reader = new StreamReader(fs))
+                    return reader.ReadToEnd();
+            }
+        }
+
+        /// <summary>
+        /// Picks the stand-in's port on a screen and clicks its connect button; returns once the
+        /// keep-alive has come back.
+        /// </summary>
+        public void Connect(Form screen)
+        {
+            ToolStripComboBox ports = UI.Get<ToolStripComboBox>(screen, "cboPortSMI");
+            ports.Items.Clear();
+            ports.Items.Add(Port);
+            ports.SelectedIndex = 0;
+            UI.Get<Button>(screen, "btnConnect").PerformClick();
+            for (int i = 0; i < 40 && !UI.Get<bool>(screen, "ModeFlag"); i++)
+                UI.Pump(100);
+            UI.Pump(600);
+        }
+
+        public void Stop()
+        {
+            if (!process.HasExited)
+                process.Kill();
+            process.WaitForExit();
+        }
+
+        public void Dispose()
+        {
+            Stop();
+        }
+    }
+}
