@@ -1,0 +1,95 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace DrabeZo.Tests
+{
+    /// <summary>
+    /// The motor screen's jobs against the controller stand-in.
+    /// </summary>
+    public class MotorControllerTests
+    {
+        static void Click(Form f, string button)
+        {
+            UI.Get<ToolStrip>(f, "toolStrip1").Items[button].PerformClick();
+            UI.Pump(1500);
+        }
+
+        [Fact]
+        public void Connect_turns_the_light_green_disconnect_closes_and_silence_times_out()
+        {
+            using (StandIn controller = new StandIn())
+            {
+                frmMotor f = MotorScreenTests.OpenMotor(6);
+                controller.Connect(f);
+                Button connect = UI.Get<Button>(f, "btnConnect");
+                Assert.Equal("Connected...", UI.Get<StatusStrip>(f, "statusStrip1").Items["statusLblImg01"].Text);
+                Assert.Contains("got 02 | - -> answered 02", controller.Log);
+                connect.PerformClick();
+                Assert.Equal(DrabeZo.Properties.Resources.Connect1, connect.Text);
+
+                controller.Connect(f);
+                controller.Stop();
+                UI.Pump(5000);
+                Assert.Contains(" connection timed out.", UI.Get<TextBox>(f, "txtListBox2").Text);
+                Assert.Equal(DrabeZo.Properties.Resources.Connect1, connect.Text);
+                f.Dispose();
+            }
+        }
+
+        [Fact]
+        public void Read_fills_the_visible_tab_and_Write_sends_the_changed_boxes()
+        {
+            foreach (int mode in new[] { 6, 1 })
+            {
+                using (StandIn controller = new StandIn())
+                {
+                    frmMotor f = MotorScreenTests.OpenMotor(mode);
+                    controller.Connect(f);
+                    string box = mode == 6 ? "numP3S" : "numT3S";
+                    Click(f, "tsBtnRead");
+                    Assert.Contains("| @0101FD -> answered 40 30 31 30 31 43 38 33 35", controller.Log);
+                    Assert.Contains("| @1701E7 -> answered", controller.Log);
+                    Assert.Equal(200m, UI.Get<NumericUpDown>(f, box + "01").Value);
+                    Assert.Equal(60m, UI.Get<NumericUpDown>(f, box + "23").Value);
+
+                    UI.Get<NumericUpDown>(f, box + "01").Value = 150;
+                    UI.Get<NumericUpDown>(f, box + "16").Value = 40;
+                    Click(f, "tsBtnWrite");
+                    Assert.Contains("| @018196E7 -> answered 40 30 31 38 31 39 36 45 37", controller.Log);
+                    Assert.Contains("| @10812846 -> answered", controller.Log);
+
+                    UI.Get<NumericUpDown>(f, box + "01").Value = 1;
+                    Click(f, "tsBtnRead");
+                    Assert.Equal(150m, UI.Get<NumericUpDown>(f, box + "01").Value);
+                    Assert.Equal(40m, UI.Get<NumericUpDown>(f, box + "16").Value);
+                    f.Dispose();
+                }
+            }
+        }
+
+        [Fact]
+        public void Monitor_sends_typed_text_and_shows_the_answer_and_keep_alives_on_request()
+        {
+            using (StandIn controller = new StandIn())
+            {
+                frmMotor f = MotorScreenTests.OpenMotor(6);
+                controller.Connect(f);
+                UI.Get<MenuStrip>(f, "menuStrip1").Items["ComPortSMI"].PerformClick();
+                UI.Get<TabControl>(f, "tabCtr").SelectedTab = UI.Get<TabPage>(f, "tabP2");
+                TextBox log = UI.Get<TextBox>(f, "txtListBox2");
+                UI.Get<CheckBox>(f, "chkDisplay01").Checked = false;
+                UI.Pump(1500);
+                Assert.Contains("----> 02 02", log.Text);
+                UI.Get<CheckBox>(f, "chkDisplay01").Checked = true;
+
+                UI.Get<TextBox>(f, "txtBox2").Text = "@0301FB";
+                UI.Get<Button>(f, "btn_SendC").PerformClick();
+                UI.Pump(1000);
+                Assert.Contains("<--Total:7--  40 30 33 30 31 46 42", log.Text);
+                Assert.Contains("| @0301FB -> answered", controller.Log);
+                Assert.Contains("---->  40 30 33 30 31 42 34", log.Text);
+                f.Dispose();
+            }
+        }
+    }
+}
