@@ -2909,7 +2909,7 @@ namespace DrabeZo
                         {
                             foreach (PropertyInfo mcritem in typeof(Properties.Resources).GetProperties(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
                             {
-                                if (("dgvToolData." + (row.Index + 1).ToString()) == mcritem.Name)
+                                if (("dgvToolData_Row" + (row.Index + 1).ToString()) == mcritem.Name)
                                     row.Cells[0].Value = mcritem.GetValue(null, null);
                             }
                         }
