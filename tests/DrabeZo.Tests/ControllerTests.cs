@@ -20,12 +20,6 @@ namespace DrabeZo.Tests
             return f;
         }
 
-        static void Click(Form f, string button)
-        {
-            UI.Get<ToolStrip>(f, "toolStrip1").Items[button].PerformClick();
-            UI.Pump(1000);
-        }
-
         [Fact]
         public void Connect_turns_the_light_green_disconnect_closes_and_silence_times_out()
         {
@@ -58,7 +52,7 @@ namespace DrabeZo.Tests
             using (StandIn controller = new StandIn())
             {
                 frmMain f = Connected(controller);
-                Click(f, "tsBtnRead");
+                UI.Tool(f, "tsBtnRead", 1000);
                 foreach (string frame in new[] { "R817E", "R8877", "RC936", "RCA35", "LB3" })
                     Assert.Contains("| " + frame + " -> answered", controller.Log);
                 Assert.Equal(4.0m, UI.Get<NumericUpDown>(f, "numT3TargetTorque").Value);
@@ -69,12 +63,12 @@ namespace DrabeZo.Tests
 
                 UI.Get<ComboBox>(f, "cboProcess").SelectedIndex = 1;
                 UI.Get<NumericUpDown>(f, "numT3TargetTorque").Value = 5.0m;
-                Click(f, "tsBtnWrite");
+                UI.Tool(f, "tsBtnWrite", 1000);
                 foreach (string frame in new[] { "W090032C4", "W19000CDA", "W31003797", "W39002D99", "W68000196" })
                     Assert.Contains("| " + frame + " -> answered 59", controller.Log);
 
                 UI.Get<ComboBox>(f, "cboProcess").SelectedIndex = 0;
-                Click(f, "tsBtnRead");
+                UI.Tool(f, "tsBtnRead", 1000);
                 Assert.Equal(4.0m, UI.Get<NumericUpDown>(f, "numT3TargetTorque").Value);
                 UI.Get<ComboBox>(f, "cboProcess").SelectedIndex = 1;
                 Assert.Equal(5.0m, UI.Get<NumericUpDown>(f, "numT3TargetTorque").Value);
@@ -89,10 +83,10 @@ namespace DrabeZo.Tests
             using (StandIn controller = new StandIn())
             {
                 frmMain f = Connected(controller);
-                Click(f, "tsBtnRead");
+                UI.Tool(f, "tsBtnRead", 1000);
                 foreach (string confirm in new[] { "1235", "1234" })
                 {
-                    UI.Answer(() => Click(f, "tsBtnPassword"), delegate (Form dialog)
+                    UI.Answer(() => UI.Tool(f, "tsBtnPassword", 1000), delegate (Form dialog)
                     {
                         if (!(dialog is frmPassword)) return;
                         UI.Get<TextBox>(dialog, "txtNPW").Text = "1234";
@@ -122,13 +116,13 @@ namespace DrabeZo.Tests
                     UI.Focus(dialog);
                     UI.Get<Button>(dialog, "btnSetting").PerformClick();
                 };
-                Assert.Contains("Loading process, please!!", UI.Answer(() => Click(f, "tsBtnLoop"), five));
+                Assert.Contains("Loading process, please!!", UI.Answer(() => UI.Tool(f, "tsBtnLoop", 1000), five));
                 Assert.DoesNotContain("| WC8", controller.Log);
 
                 string file = Path.GetFullPath("params.txt");
                 File.WriteAllBytes(file, MainScreenTests.ParameterFile(MainScreenTests.TwoPrograms()));
                 MainScreenTests.Load(f, file);
-                UI.Answer(() => Click(f, "tsBtnLoop"), five);
+                UI.Answer(() => UI.Tool(f, "tsBtnLoop", 1000), five);
                 Assert.Contains("| WC8000532 -> answered 59", controller.Log);
                 Assert.Contains("| WC9000135 -> answered 59", controller.Log);
                 f.Dispose();
@@ -141,8 +135,8 @@ namespace DrabeZo.Tests
             using (StandIn controller = new StandIn())
             {
                 frmMain f = Connected(controller);
-                Click(f, "tsBtnRead");
-                UI.Answer(() => Click(f, "tsBtnExchange"), delegate (Form dialog)
+                UI.Tool(f, "tsBtnRead", 1000);
+                UI.Answer(() => UI.Tool(f, "tsBtnExchange", 1000), delegate (Form dialog)
                 {
                     if (!(dialog is frmProcessChange)) return;
                     Assert.Equal(3m, UI.Get<NumericUpDown>(dialog, "numProcess3").Value);
@@ -152,9 +146,9 @@ namespace DrabeZo.Tests
                 UI.Pump(1000);
                 Assert.Contains("| T12340000B9 -> answered 59", controller.Log);
 
-                Click(f, "tsBtnRead");
+                UI.Tool(f, "tsBtnRead", 1000);
                 decimal fourth = -1;
-                UI.Answer(() => Click(f, "tsBtnExchange"), delegate (Form dialog)
+                UI.Answer(() => UI.Tool(f, "tsBtnExchange", 1000), delegate (Form dialog)
                 {
                     if (dialog is frmProcessChange) fourth = UI.Get<NumericUpDown>(dialog, "numProcess4").Value;
                 });
@@ -169,17 +163,13 @@ namespace DrabeZo.Tests
             using (StandIn controller = new StandIn())
             {
                 frmMain f = Connected(controller);
-                UI.Get<MenuStrip>(f, "menuStrip1").Items["ComPortSMI"].PerformClick();
-                UI.Get<TabControl>(f, "tabCtr").SelectedTab = UI.Get<TabPage>(f, "tabP2");
-                TextBox log = UI.Get<TextBox>(f, "txtListBox2");
+                TextBox log = UI.Monitor(f);
                 UI.Get<CheckBox>(f, "chkDisplay01").Checked = false;
                 UI.Pump(1500);
                 Assert.Contains("----> 01 01", log.Text);
                 UI.Get<CheckBox>(f, "chkDisplay01").Checked = true;
 
-                UI.Get<TextBox>(f, "txtBox2").Text = "R817E";
-                UI.Get<Button>(f, "btn_SendC").PerformClick();
-                UI.Pump(1500);
+                UI.Send(f, "R817E", 1500);
                 Assert.Contains("<--Total:5--  52 38 31 37 45", log.Text);
                 Assert.Contains("| R817E -> answered 52 81", controller.Log);
                 Assert.Contains(" 52 81 00 00 00 28", log.Text);

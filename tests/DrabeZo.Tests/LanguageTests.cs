@@ -7,12 +7,6 @@ namespace DrabeZo.Tests
 {
     public class LanguageTests
     {
-        static void Click(Form f, string button)
-        {
-            UI.Get<ToolStrip>(f, "toolStrip1").Items[button].PerformClick();
-            UI.Pump(100);
-        }
-
         [Fact]
         public void Parameter_screen_switches_to_English_Simplified_and_back()
         {
@@ -20,7 +14,7 @@ namespace DrabeZo.Tests
             try
             {
                 frmMain f = UI.OpenMain();
-                Click(f, "tsEng");
+                UI.Tool(f, "tsEng", 100);
                 Assert.Equal("VELVIMEX Parameter Tool - Parameters", f.Text);
                 Assert.Equal("Target torque", UI.Get<Label>(f, "lblT3Para02").Text);
                 Assert.Equal("Program 1", UI.Get<ComboBox>(f, "cboProcess").Items[0]);
@@ -32,14 +26,14 @@ namespace DrabeZo.Tests
                 Assert.Equal("Password", dialog.Text);
                 dialog.Dispose();
 
-                Click(f, "tsBtnAll");
-                Click(f, "tsSimplified");
+                UI.Tool(f, "tsBtnAll", 100);
+                UI.Tool(f, "tsSimplified", 100);
                 DataGridView grid = UI.Get<DataGridView>(f, "dgvToolData");
                 Assert.Equal("程序1", grid.Columns[1].HeaderText);
                 Assert.Equal("中断线番号", grid.Rows[0].Cells[0].Value);
                 Assert.Equal("逆转角度(hex)", grid.Rows[13].Cells[0].Value);
 
-                Click(f, "tsTraditional");
+                UI.Tool(f, "tsTraditional", 100);
                 Assert.Equal(DrabeZo.Properties.Resources.Title, f.Text);
                 Assert.Equal("VELVIMEX 參數設定工具 - 參數設定", f.Text);
                 Assert.Equal("中斷線番號", grid.Rows[0].Cells[0].Value);
@@ -58,13 +52,13 @@ namespace DrabeZo.Tests
             try
             {
                 frmMotor f = MotorScreenTests.OpenMotor(6);
-                Click(f, "tsEng");
+                UI.Tool(f, "tsEng", 100);
                 Assert.Equal("VELVIMEX Parameter Tool - Motor", f.Text);
                 Assert.Equal("Parameter 11 (0B)", UI.Get<Label>(f, "lblT3Para07").Text);
                 Assert.Equal("Connect", UI.Get<Button>(f, "btnConnect").Text);
-                Click(f, "tsSimplified");
+                UI.Tool(f, "tsSimplified", 100);
                 Assert.Equal("参数 11 (0B)", UI.Get<Label>(f, "lblT3Para07").Text);
-                Click(f, "tsTraditional");
+                UI.Tool(f, "tsTraditional", 100);
                 Assert.Equal("參數 11 (0B)", UI.Get<Label>(f, "lblT3Para07").Text);
                 Assert.Equal("VELVIMEX 參數設定工具 - 顯示畫面", f.Text);
                 f.Dispose();

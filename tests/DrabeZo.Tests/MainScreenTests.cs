@@ -182,16 +182,14 @@ namespace DrabeZo.Tests
         public void Monitor_without_a_link_clears_and_says_the_port_is_not_opened()
         {
             frmMain f = UI.OpenMain();
-            UI.Get<MenuStrip>(f, "menuStrip1").Items["ComPortSMI"].PerformClick();
-            UI.Get<TabControl>(f, "tabCtr").SelectedTab = UI.Get<TabPage>(f, "tabP2");
-            TextBox log = UI.Get<TextBox>(f, "txtListBox2");
+            TextBox log = UI.Monitor(f);
             log.Text = "old";
             UI.Get<Button>(f, "btn_ClrC").PerformClick();
             Assert.Equal("", log.Text);
             ToolStripComboBox ports = UI.Get<ToolStripComboBox>(f, "cboPortSMI");
             ports.Items.Add("/dev/ttyS9");
             ports.SelectedIndex = ports.Items.Count - 1;
-            UI.Get<Button>(f, "btn_SendC").PerformClick();
+            UI.Send(f, "", 0);
             Assert.Equal("/dev/ttyS9 is Not Opened..." + Environment.NewLine, log.Text);
             f.Dispose();
         }

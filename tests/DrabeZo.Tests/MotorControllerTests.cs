@@ -8,12 +8,6 @@ namespace DrabeZo.Tests
     /// </summary>
     public class MotorControllerTests
     {
-        static void Click(Form f, string button)
-        {
-            UI.Get<ToolStrip>(f, "toolStrip1").Items[button].PerformClick();
-            UI.Pump(1500);
-        }
-
         [Fact]
         public void Connect_turns_the_light_green_disconnect_closes_and_silence_times_out()
         {
@@ -46,7 +40,7 @@ namespace DrabeZo.Tests
                     frmMotor f = MotorScreenTests.OpenMotor(mode);
                     controller.Connect(f);
                     string box = mode == 6 ? "numP3S" : "numT3S";
-                    Click(f, "tsBtnRead");
+                    UI.Tool(f, "tsBtnRead", 1500);
                     Assert.Contains("| @0101FD -> answered 40 30 31 30 31 43 38 33 35", controller.Log);
                     Assert.Contains("| @1701E7 -> answered", controller.Log);
                     Assert.Equal(200m, UI.Get<NumericUpDown>(f, box + "01").Value);
@@ -54,12 +48,12 @@ namespace DrabeZo.Tests
 
                     UI.Get<NumericUpDown>(f, box + "01").Value = 150;
                     UI.Get<NumericUpDown>(f, box + "16").Value = 40;
-                    Click(f, "tsBtnWrite");
+                    UI.Tool(f, "tsBtnWrite", 1500);
                     Assert.Contains("| @018196E7 -> answered 40 30 31 38 31 39 36 45 37", controller.Log);
                     Assert.Contains("| @10812846 -> answered", controller.Log);
 
                     UI.Get<NumericUpDown>(f, box + "01").Value = 1;
-                    Click(f, "tsBtnRead");
+                    UI.Tool(f, "tsBtnRead", 1500);
                     Assert.Equal(150m, UI.Get<NumericUpDown>(f, box + "01").Value);
                     Assert.Equal(40m, UI.Get<NumericUpDown>(f, box + "16").Value);
                     f.Dispose();
@@ -74,17 +68,13 @@ namespace DrabeZo.Tests
             {
                 frmMotor f = MotorScreenTests.OpenMotor(6);
                 controller.Connect(f);
-                UI.Get<MenuStrip>(f, "menuStrip1").Items["ComPortSMI"].PerformClick();
-                UI.Get<TabControl>(f, "tabCtr").SelectedTab = UI.Get<TabPage>(f, "tabP2");
-                TextBox log = UI.Get<TextBox>(f, "txtListBox2");
+                TextBox log = UI.Monitor(f);
                 UI.Get<CheckBox>(f, "chkDisplay01").Checked = false;
                 UI.Pump(1500);
                 Assert.Contains("----> 02 02", log.Text);
                 UI.Get<CheckBox>(f, "chkDisplay01").Checked = true;
 
-                UI.Get<TextBox>(f, "txtBox2").Text = "@0301FB";
-                UI.Get<Button>(f, "btn_SendC").PerformClick();
-                UI.Pump(1000);
+                UI.Send(f, "@0301FB", 1000);
                 Assert.Contains("<--Total:7--  40 30 33 30 31 46 42", log.Text);
                 Assert.Contains("| @0301FB -> answered", controller.Log);
                 Assert.Contains("---->  40 30 33 30 31 42 34", log.Text);

@@ -72,7 +72,7 @@ namespace DrabeZo.Tests
             ToolStripComboBox ports = UI.Get<ToolStripComboBox>(f, "cboPortSMI");
             ports.Items.Add("/dev/ttyS9");
             ports.SelectedIndex = ports.Items.Count - 1;
-            UI.Get<Button>(f, "btn_SendC").PerformClick();
+            UI.Send(f, "", 0);
             Assert.Equal("/dev/ttyS9 is Not Opened..." + Environment.NewLine, log.Text);
             port.PerformClick();
             UI.Pump(100);

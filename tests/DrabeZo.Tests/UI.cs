@@ -129,6 +129,35 @@ namespace DrabeZo.Tests
             return f;
         }
 
+        /// <summary>
+        /// Clicks a toolbar button of a screen and lets it handle what comes back.
+        /// </summary>
+        public static void Tool(Form f, string button, int ms)
+        {
+            Get<ToolStrip>(f, "toolStrip1").Items[button].PerformClick();
+            Pump(ms);
+        }
+
+        /// <summary>
+        /// Shows a screen's monitor tab with the port menu item, selects it and returns its log.
+        /// </summary>
+        public static TextBox Monitor(Form f)
+        {
+            Get<MenuStrip>(f, "menuStrip1").Items["ComPortSMI"].PerformClick();
+            Get<TabControl>(f, "tabCtr").SelectedTab = Get<TabPage>(f, "tabP2");
+            return Get<TextBox>(f, "txtListBox2");
+        }
+
+        /// <summary>
+        /// Types text into the monitor and clicks send.
+        /// </summary>
+        public static void Send(Form f, string text, int ms)
+        {
+            Get<TextBox>(f, "txtBox2").Text = text;
+            Get<Button>(f, "btn_SendC").PerformClick();
+            Pump(ms);
+        }
+
         static IEnumerable<Form> OpenForms()
         {
             foreach (Form f in Application.OpenForms) yield return f;
