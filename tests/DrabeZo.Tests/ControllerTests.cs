@@ -163,11 +163,7 @@ namespace DrabeZo.Tests
             using (StandIn controller = new StandIn())
             {
                 frmMain f = Connected(controller);
-                TextBox log = UI.Monitor(f);
-                UI.Get<CheckBox>(f, "chkDisplay01").Checked = false;
-                UI.Pump(1500);
-                Assert.Contains("----> 01 01", log.Text);
-                UI.Get<CheckBox>(f, "chkDisplay01").Checked = true;
+                TextBox log = StandIn.MonitorShowingKeepAlives(f, "----> 01 01");
 
                 UI.Send(f, "R817E", 1500);
                 Assert.Contains("<--Total:5--  52 38 31 37 45", log.Text);

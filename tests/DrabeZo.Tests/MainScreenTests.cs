@@ -182,7 +182,16 @@ namespace DrabeZo.Tests
         public void Monitor_without_a_link_clears_and_says_the_port_is_not_opened()
         {
             frmMain f = UI.OpenMain();
-            TextBox log = UI.Monitor(f);
+            ClearsAndSaysNotOpened(f, UI.Monitor(f));
+            f.Dispose();
+        }
+
+        /// <summary>
+        /// The monitor of either screen, shown and without a link: clear empties the log and
+        /// send adds the port's "is Not Opened..." line.
+        /// </summary>
+        public static void ClearsAndSaysNotOpened(Form f, TextBox log)
+        {
             log.Text = "old";
             UI.Get<Button>(f, "btn_ClrC").PerformClick();
             Assert.Equal("", log.Text);
@@ -191,7 +200,6 @@ namespace DrabeZo.Tests
             ports.SelectedIndex = ports.Items.Count - 1;
             UI.Send(f, "", 0);
             Assert.Equal("/dev/ttyS9 is Not Opened..." + Environment.NewLine, log.Text);
-            f.Dispose();
         }
     }
 }

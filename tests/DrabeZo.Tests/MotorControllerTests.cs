@@ -68,11 +68,7 @@ namespace DrabeZo.Tests
             {
                 frmMotor f = MotorScreenTests.OpenMotor(6);
                 controller.Connect(f);
-                TextBox log = UI.Monitor(f);
-                UI.Get<CheckBox>(f, "chkDisplay01").Checked = false;
-                UI.Pump(1500);
-                Assert.Contains("----> 02 02", log.Text);
-                UI.Get<CheckBox>(f, "chkDisplay01").Checked = true;
+                TextBox log = StandIn.MonitorShowingKeepAlives(f, "----> 02 02");
 
                 UI.Send(f, "@0301FB", 1000);
                 Assert.Contains("<--Total:7--  40 30 33 30 31 46 42", log.Text);

@@ -65,15 +65,7 @@ namespace DrabeZo.Tests
             port.PerformClick();
             Assert.Equal("tabP2", tabs.TabPages[1].Name);
             tabs.SelectedIndex = 1;
-            TextBox log = UI.Get<TextBox>(f, "txtListBox2");
-            log.Text = "old";
-            UI.Get<Button>(f, "btn_ClrC").PerformClick();
-            Assert.Equal("", log.Text);
-            ToolStripComboBox ports = UI.Get<ToolStripComboBox>(f, "cboPortSMI");
-            ports.Items.Add("/dev/ttyS9");
-            ports.SelectedIndex = ports.Items.Count - 1;
-            UI.Send(f, "", 0);
-            Assert.Equal("/dev/ttyS9 is Not Opened..." + Environment.NewLine, log.Text);
+            MainScreenTests.ClearsAndSaysNotOpened(f, UI.Get<TextBox>(f, "txtListBox2"));
             port.PerformClick();
             UI.Pump(100);
             Assert.Equal(1, tabs.TabCount);

@@ -55,6 +55,20 @@ namespace DrabeZo.Tests
             UI.Pump(600);
         }
 
+        /// <summary>
+        /// Shows a connected screen's monitor, and checks that unticking the keep-alive box shows
+        /// the keep-alive bytes; ticks it again and returns the log.
+        /// </summary>
+        public static TextBox MonitorShowingKeepAlives(Form screen, string keepAlives)
+        {
+            TextBox log = UI.Monitor(screen);
+            UI.Get<CheckBox>(screen, "chkDisplay01").Checked = false;
+            UI.Pump(1500);
+            Xunit.Assert.Contains(keepAlives, log.Text);
+            UI.Get<CheckBox>(screen, "chkDisplay01").Checked = true;
+            return log;
+        }
+
         public void Stop()
         {
             if (!process.HasExited)
