@@ -345,19 +345,21 @@ namespace DrabeZo
         {
             // The low value is kept at or below the high one. Setting Value here raises this
             // handler again, this time with equal values.
-            if (numT3S07.Value > numT3S08.Value)
+            NumericUpDown low = (NumericUpDown)sender, high = low == numP3S07 ? numP3S08 : numT3S08;
+            if (low.Value > high.Value)
             {
                 MessageBox.Show(Properties.Resources.TorqueLow);
-                numT3S07.Value = numT3S08.Value;
+                low.Value = high.Value;
             }
             Checkmodify(sender, 7);
         }
         private void numT3S08_ValueChanged(object sender, EventArgs e)
         {
-            if (numT3S08.Value < numT3S07.Value)
+            NumericUpDown high = (NumericUpDown)sender, low = high == numP3S08 ? numP3S07 : numT3S07;
+            if (high.Value < low.Value)
             {
                 MessageBox.Show(Properties.Resources.TorqueHigh);
-                numT3S08.Value = numT3S07.Value;
+                high.Value = low.Value;
             }
             Checkmodify(sender, 8);
         }

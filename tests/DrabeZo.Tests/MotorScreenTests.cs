@@ -40,20 +40,24 @@ namespace DrabeZo.Tests
         [Fact]
         public void Edits_colour_the_box_and_keep_parameter_07_at_or_below_08()
         {
-            frmMotor f = OpenMotor(1);
-            NumericUpDown p01 = UI.Get<NumericUpDown>(f, "numT3S01"), low = UI.Get<NumericUpDown>(f, "numT3S07"), high = UI.Get<NumericUpDown>(f, "numT3S08");
-            p01.Value = 5;
-            Assert.Equal(Color.LightSkyBlue, p01.BackColor);
-            p01.Value = 0;
-            Assert.Equal(Color.LightYellow, p01.BackColor);
+            // Mode 1 shows tabP1's boxes (numT3S..), Mode 6 tabP3's (numP3S..).
+            foreach (string box in new[] { "numT3S", "numP3S" })
+            {
+                frmMotor f = OpenMotor(box == "numT3S" ? 1 : 6);
+                NumericUpDown p01 = UI.Get<NumericUpDown>(f, box + "01"), low = UI.Get<NumericUpDown>(f, box + "07"), high = UI.Get<NumericUpDown>(f, box + "08");
+                p01.Value = 5;
+                Assert.Equal(Color.LightSkyBlue, p01.BackColor);
+                p01.Value = 0;
+                Assert.Equal(Color.LightYellow, p01.BackColor);
 
-            high.Value = 20;
-            Assert.Equal(new[] { DrabeZo.Properties.Resources.TorqueLow }, UI.Answer(() => low.Value = 30));
-            Assert.Equal(20m, low.Value);
-            low.Value = 10;
-            Assert.Equal(new[] { DrabeZo.Properties.Resources.TorqueHigh }, UI.Answer(() => high.Value = 5));
-            Assert.Equal(10m, high.Value);
-            f.Dispose();
+                high.Value = 20;
+                Assert.Equal(new[] { DrabeZo.Properties.Resources.TorqueLow }, UI.Answer(() => low.Value = 30));
+                Assert.Equal(20m, low.Value);
+                low.Value = 10;
+                Assert.Equal(new[] { DrabeZo.Properties.Resources.TorqueHigh }, UI.Answer(() => high.Value = 5));
+                Assert.Equal(10m, high.Value);
+                f.Dispose();
+            }
         }
 
         [Fact]
