@@ -296,6 +296,8 @@ namespace DrabeZo
         {
             int ReadCount = 0;
 
+            // Clearing ConnectFlag ends the reader loop and lets CloseComport close the port.
+            ConnectFlag = false;
             if (tRead != null)
             {
                 while (tRead.IsAlive)
@@ -863,7 +865,7 @@ namespace DrabeZo
             }
             else
             {
-                txtListBox2.Text += (cboPortSMI.Items[cboPortSMI.SelectedIndex].ToString() + " is Not Opened..." + Environment.NewLine);
+                txtListBox2.Text += (cboPortSMI.SelectedItem + " is Not Opened..." + Environment.NewLine);
             }
         }
 
@@ -892,8 +894,9 @@ namespace DrabeZo
 
             if (Mem.ContainsKey(202))
             {
-                if (IsHexNumber(Convert.ToInt32(Mem[202].ToolHexString, 16).ToString("0000")))
-                    frm.PW = Convert.ToInt32(Mem[202].ToolHexString, 16).ToString("0000");
+                // The password is kept as the four characters that were sent for it.
+                if (IsHexNumber(Mem[202].ToolHexString))
+                    frm.PW = Mem[202].ToolHexString;
                 else
                     frm.PW = "0000";
             }
@@ -906,15 +909,15 @@ namespace DrabeZo
 
             if (frm.IsChange)
             {
-                if (ModeFlag)
+                if (ModeFlag && Mem.ContainsKey(202) && frm.PW.Length == 4)
                 {
                     // This only runs when key 202 already exists in Mem, so the password must have
-                    // been read or loaded first. The entered password must be at least four ASCII
-                    // characters.
+                    // been read or loaded first, and for a password of four ASCII characters.
                     Mem[202].ToolHexData[0] = Encoding.ASCII.GetBytes(frm.PW)[0];
                     Mem[202].ToolHexData[1] = Encoding.ASCII.GetBytes(frm.PW)[1];
                     Mem[202].ToolHexData[2] = Encoding.ASCII.GetBytes(frm.PW)[2];
                     Mem[202].ToolHexData[3] = Encoding.ASCII.GetBytes(frm.PW)[3];
+                    Mem[202].ConverHexString();
 
                     // The frame is 'W', a two-character address ("CA" = key 202), four value
                     // characters, two checksum characters and the 0x01 terminator: ten bytes in
@@ -1212,9 +1215,10 @@ namespace DrabeZo
             if (ModeFlag)
             {
                 //檢查有無更新過
+                // Only parameters that were read or loaded are written, as Mem must hold their keys.
                 for (int i = 0; i <= 13; i++)
                 {
-                    if (ModifySatus[i] == 1)
+                    if (ModifySatus[i] == 1 && Mem.ContainsKey(cboProcess.SelectedIndex + 8 * i))
                         CCount++;
                 }
                 if (CCount > 0)
@@ -1227,7 +1231,7 @@ namespace DrabeZo
 
                     for (int i = 0; i <= 13; i++)
                     {
-                        if (ModifySatus[i] == 0)
+                        if (ModifySatus[i] == 0 || !Mem.ContainsKey(cboProcess.SelectedIndex + 8 * i))
                         {
                             I += 8;
                             if (I >= 16)
@@ -1434,11 +1438,13 @@ namespace DrabeZo
                     Mem.Clear();
                     dgvToolDataClear();
                     string LoadPath = ofd.FileName;
-                    FileStream fs = new FileStream(LoadPath, FileMode.Open, FileAccess.Read);
-                    fs.Read(R_Data, Offset, (int)(fs.Length));
-                    // Trailing bytes that do not fill a whole six-byte record are ignored.
-                    fileLen = (int)(fs.Length) / 6;
-                    fs.Close();
+                    using (FileStream fs = new FileStream(LoadPath, FileMode.Open, FileAccess.Read))
+                    {
+                        fs.Read(R_Data, Offset, (int)(fs.Length));
+                        // Trailing bytes that do not fill a whole six-byte record are ignored.
+                        fileLen = (int)(fs.Length) / 6;
+                        fs.Close();
+                    }
 
                     if (Mem.Count > 0)
                         Mem.Clear();
@@ -1553,21 +1559,24 @@ namespace DrabeZo
                     if (sfd.ShowDialog() == DialogResult.OK)
                     {
                         string SavePath = sfd.FileName;
-                        FileStream fs = new FileStream(SavePath, FileMode.Create, FileAccess.Write);
-                        StreamWriter sw = new StreamWriter(fs);
-                        if (FileSave)
-                            sw.BaseStream.Write(SendBuffer, 0, SendBuffer.Length);
-                        else
-                            sw.BaseStream.Write(WriteData, 0, WriteData.Length);
-                        sw.Flush();
-                        sw.Close();
-                        fs.Close();
+                        using (FileStream fs = new FileStream(SavePath, FileMode.Create, FileAccess.Write))
+                        {
+                            StreamWriter sw = new StreamWriter(fs);
+                            if (FileSave)
+                                sw.BaseStream.Write(SendBuffer, 0, SendBuffer.Length);
+                            else
+                                sw.BaseStream.Write(WriteData, 0, WriteData.Length);
+                            sw.Flush();
+                            sw.Close();
+                            fs.Close();
+                        }
                     }
                 }
             }
             catch (Exception ex)
             {
                 Console.WriteLine("tsBtnSave_Click Exception：" + ex.Message);
+                MessageBox.Show("The Files is Error!!");
             }
         }
   
@@ -1746,7 +1755,7 @@ namespace DrabeZo
                             // A second byte of 0x81-0x88 marks a bulk reply of 31 bytes for
                             // program 1-8. It holds fourteen 2-byte values and a checksum at
                             // offset 30.
-                            if ((Response[i + 1] > 0x80) && (Response[i + 1] < 0x89))//0x81~ 0x87~0x88
+                            if ((i + 1 < Response.Length) && (Response[i + 1] > 0x80) && (Response[i + 1] < 0x89))//0x81~ 0x87~0x88
                             {
                                 ReadHeader = 31;
                                 // A bulk reply that is not complete yet is copied to stream so
@@ -1788,12 +1797,15 @@ namespace DrabeZo
                                     }
                                 }
                             }
-                            else if (Response[(i + 1)] >= 0x30 && Response[(i + 1)] < 0x44)
+                            else if ((i + 1 == Response.Length) || (Response[(i + 1)] >= 0x30 && Response[(i + 1)] < 0x44))
                             {
+                                // A reply cut off by the end of the buffer, even right after its
+                                // 'R', is copied as far as it goes, so it ends up in OverBuff and
+                                // is finished on the next read.
                                 ReadHeader = 9;
                                 int Point = i;
                                 int DataCount = 9;
-                                while (DataCount > 0)
+                                while (DataCount > 0 && Point < Response.Length)
                                 {
                                     if (Response[Point] == 0x01)
                                     {
@@ -1827,6 +1839,17 @@ namespace DrabeZo
                                 count = 15;
                             }
                             txtListBox2.AppendText(System.DateTime.Now.ToString("HH:mm:ss") + " ---->" + " ( Y ) " + CountY.ToString("000") + Environment.NewLine);
+                        }
+                        else if (Response[i] == 0x4C && (Response.Length - i) < 9)
+                        {
+                            // An 'L' reply whose eight characters are not all in yet is copied
+                            // to stream, so it ends up in OverBuff and is read on the next call.
+                            for (int j = i; j < Response.Length; j++)
+                            {
+                                stream[k] = Response[j];
+                                k++;
+                            }
+                            SlideWindow = Response.Length - i - 1;
                         }
                         else if (Response[i] == 0x4C)
                         {
@@ -2512,6 +2535,8 @@ namespace DrabeZo
             {
                 if (ComPort != null && !ComPort.IsOpen)
                 {
+                    // The port object is kept between connections; it opens the port chosen now.
+                    ComPort.PortName = App_Com;
                     ComPort.Open();
                     return true;
                 }
@@ -2766,10 +2791,10 @@ namespace DrabeZo
                                     }
                                 }
                             }
-                            else if (mItem is ToolStripComboBox)
-                            {
-                                resources.ApplyResources(mItem, ((ToolStripComboBox)mItem).Name.ToString());
-                            }
+                        }
+                        else if (mItem is ToolStripComboBox)
+                        {
+                            resources.ApplyResources(mItem, ((ToolStripComboBox)mItem).Name.ToString());
                         }
                     }
                 }

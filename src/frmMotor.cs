@@ -96,6 +96,11 @@ namespace DrabeZo
         private int CommandLine = 0;
         private bool Readflag = false;
         /// <summary>
+        /// The 07 / 08 check runs only when this is true; ReadOneParameterShow clears it while it
+        /// fills the boxes with the values read.
+        /// </summary>
+        private bool UpdateFlag = true;
+        /// <summary>
         /// Indexed directly by parameter number, so every ID used must be below 24.
         /// </summary>
         private int[] MotorSetup = new int[24];
@@ -173,7 +178,8 @@ namespace DrabeZo
         {
             int i = 0;
             // The read thread gets about 60 ms to leave its loop before it is aborted and the port
-            // released.
+            // released; clearing ConnectFlag ends that loop and lets CloseComport close the port.
+            ConnectFlag = false;
             if (tRead != null)
             {
                 while (tRead.IsAlive)
@@ -256,9 +262,8 @@ namespace DrabeZo
             }
             else
             {
-                // This message is built from the selected port name and needs an item to be
-                // selected.
-                txtListBox2.Text = txtListBox2.Text + cboPortSMI.Items[cboPortSMI.SelectedIndex].ToString() + " is Not Opened..." + Environment.NewLine;
+                // This message is built from the selected port name, empty when there is none.
+                txtListBox2.Text = txtListBox2.Text + cboPortSMI.SelectedItem + " is Not Opened..." + Environment.NewLine;
             }
         }
         private void btn_ClrC_Click(object sender, EventArgs e)
@@ -346,7 +351,7 @@ namespace DrabeZo
             // The low value is kept at or below the high one. Setting Value here raises this
             // handler again, this time with equal values.
             NumericUpDown low = (NumericUpDown)sender, high = low == numP3S07 ? numP3S08 : numT3S08;
-            if (low.Value > high.Value)
+            if (UpdateFlag && low.Value > high.Value)
             {
                 MessageBox.Show(Properties.Resources.TorqueLow);
                 low.Value = high.Value;
@@ -356,7 +361,7 @@ namespace DrabeZo
         private void numT3S08_ValueChanged(object sender, EventArgs e)
         {
             NumericUpDown high = (NumericUpDown)sender, low = high == numP3S08 ? numP3S07 : numT3S07;
-            if (high.Value < low.Value)
+            if (UpdateFlag && high.Value < low.Value)
             {
                 MessageBox.Show(Properties.Resources.TorqueHigh);
                 high.Value = low.Value;
@@ -499,8 +504,8 @@ namespace DrabeZo
             int TabP1P3 = 0;
             if (ModeFlag == true)
             {
-                //  Check modify Point
-                for (int i = 0; i < 24; i++) { if (ModifySatus[i] == 1) CommandCount++; }
+                //  Check modify Point; only parameters that a Read put in Setup are written.
+                for (int i = 0; i < 24; i++) { if (ModifySatus[i] == 1 && Setup.ContainsKey(i)) CommandCount++; }
                 if (CommandCount > 0)
                 {
                     int CPoint = 0, RPoint = 0;
@@ -509,7 +514,7 @@ namespace DrabeZo
     
                     for (int j = 0; j < 24; j++)
                     {
-                        if (ModifySatus[j] != 0)
+                        if (ModifySatus[j] != 0 && Setup.ContainsKey(j))
                         {
                             if (Setup.ContainsKey(j))
                             {
@@ -805,8 +810,9 @@ namespace DrabeZo
                             if (Response[i] == 0x40)
                             {//40 30 01 31 5B 09 30 34 (Default 64)					
                                 // A frame is recognised by '@' followed at offsets 3 and 4 by "81"
-                                // (write echo) or "01" (read reply). Any other 0x40 is ignored.
-                                if (Response[i + 3] == 0x38 && Response[i + 4] == 0x31 || Response[i + 3] == 0x30 && Response[i + 4] == 0x31)
+                                // (write echo) or "01" (read reply). Any other 0x40 is ignored,
+                                // except one too near the end of the buffer to show its marker yet.
+                                if (Response.Length - i < 5 || Response[i + 3] == 0x38 && Response[i + 4] == 0x31 || Response[i + 3] == 0x30 && Response[i + 4] == 0x31)
                                 {// (ex SetUp 1 & Read 1) 
                                     CutSize = 9;
                                     // A frame that runs past the end of the buffer is copied into
@@ -975,6 +981,7 @@ namespace DrabeZo
         {
             try
             {
+                UpdateFlag = CheckFlag;
                 if (Setup.Count > 0)
                 {
                     for (int i = 0; i < 24; i++)
@@ -1279,6 +1286,7 @@ namespace DrabeZo
                         }
                     }
                 }
+                UpdateFlag = true;
             }
             catch (Exception ex)
             {
@@ -1290,8 +1298,8 @@ namespace DrabeZo
         // 連接埠設定，並開啟連接埠
         public void CreateComport()
         {
-            // The SerialPort is created once and reused. A later choice of a different port does
-            // not rebuild it.
+            // The SerialPort is created once and reused. OpenComport points it at the port chosen
+            // at each connect.
             if (ComPort == null)
             {
                 /* 連接埠規格設定 */
@@ -1320,6 +1328,7 @@ namespace DrabeZo
             {
                 if (ComPort != null && !ComPort.IsOpen)
                 {
+                    ComPort.PortName = App_Com;
                     ComPort.Open();
                     return true;
                 }
@@ -1520,10 +1529,10 @@ namespace DrabeZo
 
                                 }
                             }
-                            else if (Item is ToolStripComboBox)
-                            {
-                                resources.ApplyResources(Item, ((ToolStripComboBox)Item).Name.ToString());
-                            }
+                        }
+                        else if (Item is ToolStripComboBox)
+                        {
+                            resources.ApplyResources(Item, ((ToolStripComboBox)Item).Name.ToString());
                         }
                     }
                 }/* MenuStrip設定 轉換語系-End ---- */

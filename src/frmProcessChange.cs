@@ -87,8 +87,9 @@ namespace DrabeZo
                             case 0://模式01
                                 #region
                                 // For i = 0 the key Num + 0 * 8 is Num itself. A value of 0 means
-                                // torque mode and any other value means angle mode.
-                                if (Convert.ToInt32(Parameter[Num].ToolHexString, 16) == 0)
+                                // torque mode and any other value means angle mode; a value that
+                                // is not hex shows torque, as the parameter screen does.
+                                if (!frmMain.IsHexNumber(Parameter[Num].ToolHexString) || Convert.ToInt32(Parameter[Num].ToolHexString, 16) == 0)
                                 {
                                     lblParameter001.Text = "Torque";//扭矩
                                 }
@@ -265,7 +266,7 @@ namespace DrabeZo
                     {
                         case 0://模式01
                             #region
-                            if (Convert.ToInt32(Parameter[Num].ToolHexString, 16) == 0)
+                            if (!frmMain.IsHexNumber(Parameter[Num].ToolHexString) || Convert.ToInt32(Parameter[Num].ToolHexString, 16) == 0)
                             {
                                 lblParameter001.Text = "Torque";//扭矩
                             }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
 using DrabeZo.Properties;
@@ -50,12 +51,13 @@ namespace DrabeZo
             if (!string.IsNullOrEmpty(txtTargetNumber.Text.Trim()))
             {
                 // The text is parsed as hexadecimal, so "8" and "0008" give 8, while "10" gives 16
-                // and is rejected, as is any all-zero entry.
-                if (Convert.ToInt32(txtTargetNumber.Text, 16) <= 8 && Convert.ToInt32(txtTargetNumber.Text, 16) > 0)
+                // and is rejected, as is any all-zero entry and pasted text that is not hex.
+                int Target;
+                if (int.TryParse(txtTargetNumber.Text, NumberStyles.HexNumber, null, out Target) && Target <= 8 && Target > 0)
                 {
                     IsSetting = true;
                     // Stored as four zero-padded digits, e.g. 5 becomes "0005".
-                    TargetNumber = Convert.ToInt32(txtTargetNumber.Text, 16).ToString("0000");
+                    TargetNumber = Target.ToString("0000");
                     ActiveForm.Close();
                 }
                 else

@@ -46,6 +46,8 @@ namespace DrabeZo
             {
                 components.Dispose();
             }
+            if (disposing)
+                Loading.Dispose();
             base.Dispose(disposing);
         }
 

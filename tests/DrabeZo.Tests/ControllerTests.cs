@@ -36,10 +36,15 @@ namespace DrabeZo.Tests
                 Assert.Equal(DrabeZo.Properties.Resources.Connect1, connect.Text);
                 Assert.Contains(" is Closed!", UI.Get<TextBox>(f, "txtListBox2").Text);
 
-                controller.Connect(f);
-                Assert.Equal(DrabeZo.Properties.Resources.Disconnect, connect.Text);
-                controller.Stop();
-                UI.Pump(5000);
+                // Connecting again to another port opens that port, not the first one.
+                using (StandIn other = new StandIn())
+                {
+                    other.Connect(f);
+                    Assert.Equal(DrabeZo.Properties.Resources.Disconnect, connect.Text);
+                    Assert.Contains("got 01 | - -> answered 01", other.Log);
+                    other.Stop();
+                    UI.Pump(5000);
+                }
                 Assert.Contains(" connection timed out.", UI.Get<TextBox>(f, "txtListBox2").Text);
                 Assert.Equal(DrabeZo.Properties.Resources.Connect1, connect.Text);
                 f.Dispose();
@@ -52,6 +57,10 @@ namespace DrabeZo.Tests
             using (StandIn controller = new StandIn())
             {
                 frmMain f = Connected(controller);
+                // Before a read nothing is in memory to write.
+                UI.Get<NumericUpDown>(f, "numT3TargetTorque").Value = 5.0m;
+                UI.Tool(f, "tsBtnWrite", 1000);
+                Assert.DoesNotContain("| W", controller.Log);
                 UI.Tool(f, "tsBtnRead", 1000);
                 foreach (string frame in new[] { "R817E", "R8877", "RC936", "RCA35", "LB3" })
                     Assert.Contains("| " + frame + " -> answered", controller.Log);
@@ -73,32 +82,50 @@ namespace DrabeZo.Tests
                 UI.Get<ComboBox>(f, "cboProcess").SelectedIndex = 1;
                 Assert.Equal(5.0m, UI.Get<NumericUpDown>(f, "numT3TargetTorque").Value);
                 Assert.Equal(4.5m, UI.Get<NumericUpDown>(f, "numT3TorqueL").Value);
+
+                // A reply cut off by the end of a serial read, even right after its 'R', and a
+                // loop status cut off the same way are finished by the next reads.
+                foreach (string read in new[] { "\x01\x01\x01\x01\x01\x01\x01\x01R", "CA567800L12", "34567800" })
+                    UI.Call(f, "CutAndPastePacket", System.Text.Encoding.ASCII.GetBytes(read));
+                Assert.Equal("5678", UI.Get<System.Collections.Generic.Dictionary<int, frmMain.ToolDataRecord>>(f, "Mem")[202].ToolHexString);
+                Assert.Equal(new[] { 1, 2, 3, 4, 5, 6, 7, 8 }, UI.Get<int[]>(f, "LoopSatus"));
                 f.Dispose();
             }
         }
 
         [Fact]
-        public void Password_goes_out_after_a_read_and_a_mismatch_sends_nothing()
+        public void Password_goes_out_after_a_read_and_reads_back_as_set_and_a_mismatch_short_or_unread_sends_nothing()
         {
             using (StandIn controller = new StandIn())
             {
                 frmMain f = Connected(controller);
-                UI.Tool(f, "tsBtnRead", 1000);
-                foreach (string confirm in new[] { "1235", "1234" })
+                string shown = null;
+                Action<string, string> password = delegate (string typed, string confirm)
                 {
                     UI.Answer(() => UI.Tool(f, "tsBtnPassword", 1000), delegate (Form dialog)
                     {
                         if (!(dialog is frmPassword)) return;
-                        UI.Get<TextBox>(dialog, "txtNPW").Text = "1234";
+                        shown = UI.Get<TextBox>(dialog, "txtOldPW").Text;
+                        UI.Get<TextBox>(dialog, "txtNPW").Text = typed;
                         UI.Get<TextBox>(dialog, "txtConfirmNPW").Text = confirm;
                         // A mismatch keeps the dialog open (DialogTests); it is then closed.
-                        if (confirm != "1234") return;
+                        if (confirm != typed) return;
                         UI.Focus(dialog);
                         UI.Get<Button>(dialog, "btnPWSetting").PerformClick();
                     });
                     UI.Pump(500);
-                    Assert.Equal(confirm == "1234", controller.Log.Contains("| WCA1234EF -> answered 59"));
-                }
+                };
+                password("1234", "1234");
+                UI.Tool(f, "tsBtnRead", 1000);
+                password("12", "12");
+                password("1234", "1235");
+                Assert.DoesNotContain("| WCA", controller.Log);
+                password("1234", "1234");
+                Assert.Contains("| WCA1234EF -> answered 59", controller.Log);
+
+                UI.Tool(f, "tsBtnRead", 1000);
+                password("", "");
+                Assert.Equal("1234", shown);
                 f.Dispose();
             }
         }

@@ -46,7 +46,7 @@ namespace DrabeZo.Tests
         }
 
         [Fact]
-        public void Loop_target_takes_one_to_eight_and_refuses_zero_or_more()
+        public void Loop_target_takes_one_to_eight_and_refuses_zero_more_or_pasted_text()
         {
             frmProcessLoop frm = new frmProcessLoop();
             frm.TargetNumber = "0003";
@@ -59,7 +59,8 @@ namespace DrabeZo.Tests
             Assert.False(Refused(frm, "txtTargetNumber_KeyPress", box, '8'));
 
             Button set = UI.Get<Button>(frm, "btnSetting");
-            foreach (string wrong in new[] { "0", "9" })
+            // Pasted text gets past the key filter.
+            foreach (string wrong in new[] { "0", "9", "x5" })
             {
                 box.Text = wrong;
                 Assert.Equal(new[] { "Sorry, wrong setting." }, UI.Answer(() => set.PerformClick()));

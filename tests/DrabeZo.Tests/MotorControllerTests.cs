@@ -21,9 +21,14 @@ namespace DrabeZo.Tests
                 connect.PerformClick();
                 Assert.Equal(DrabeZo.Properties.Resources.Connect1, connect.Text);
 
-                controller.Connect(f);
-                controller.Stop();
-                UI.Pump(5000);
+                // Connecting again to another port opens that port, not the first one.
+                using (StandIn other = new StandIn())
+                {
+                    other.Connect(f);
+                    Assert.Contains("got 02 | - -> answered 02", other.Log);
+                    other.Stop();
+                    UI.Pump(5000);
+                }
                 Assert.Contains(" connection timed out.", UI.Get<TextBox>(f, "txtListBox2").Text);
                 Assert.Equal(DrabeZo.Properties.Resources.Connect1, connect.Text);
                 f.Dispose();
@@ -31,7 +36,7 @@ namespace DrabeZo.Tests
         }
 
         [Fact]
-        public void Read_fills_the_visible_tab_and_Write_sends_the_changed_boxes()
+        public void Read_fills_the_visible_tab_and_Write_sends_the_changed_boxes_once_read()
         {
             foreach (int mode in new[] { 6, 1 })
             {
@@ -40,6 +45,10 @@ namespace DrabeZo.Tests
                     frmMotor f = MotorScreenTests.OpenMotor(mode);
                     controller.Connect(f);
                     string box = mode == 6 ? "numP3S" : "numT3S";
+                    // Before a read there is nothing to write.
+                    UI.Get<NumericUpDown>(f, box + "01").Value = 150;
+                    UI.Tool(f, "tsBtnWrite", 500);
+                    Assert.DoesNotContain("| @0181", controller.Log);
                     UI.Tool(f, "tsBtnRead", 1500);
                     Assert.Contains("| @0101FD -> answered 40 30 31 30 31 43 38 33 35", controller.Log);
                     Assert.Contains("| @1701E7 -> answered", controller.Log);
@@ -48,14 +57,27 @@ namespace DrabeZo.Tests
 
                     UI.Get<NumericUpDown>(f, box + "01").Value = 150;
                     UI.Get<NumericUpDown>(f, box + "16").Value = 40;
+                    UI.Get<NumericUpDown>(f, box + "08").Value = 30;
+                    UI.Get<NumericUpDown>(f, box + "07").Value = 20;
                     UI.Tool(f, "tsBtnWrite", 1500);
                     Assert.Contains("| @018196E7 -> answered 40 30 31 38 31 39 36 45 37", controller.Log);
                     Assert.Contains("| @10812846 -> answered", controller.Log);
 
+                    // The read brings 07 above the 08 still in its box: both show what was read.
                     UI.Get<NumericUpDown>(f, box + "01").Value = 1;
-                    UI.Tool(f, "tsBtnRead", 1500);
+                    UI.Get<NumericUpDown>(f, box + "07").Value = 5;
+                    UI.Get<NumericUpDown>(f, box + "08").Value = 15;
+                    Assert.Empty(UI.Answer(() => UI.Tool(f, "tsBtnRead", 1500)));
                     Assert.Equal(150m, UI.Get<NumericUpDown>(f, box + "01").Value);
                     Assert.Equal(40m, UI.Get<NumericUpDown>(f, box + "16").Value);
+                    Assert.Equal(20m, UI.Get<NumericUpDown>(f, box + "07").Value);
+                    Assert.Equal(30m, UI.Get<NumericUpDown>(f, box + "08").Value);
+
+                    // A reply whose '@' comes in the last bytes of a serial read is finished by the
+                    // next read.
+                    foreach (string read in new[] { "\x02\x02\x02\x02\x02\x02@03", "017B80" })
+                        UI.Call(f, "CutAndPastePacket", System.Text.Encoding.ASCII.GetBytes(read));
+                    Assert.Equal("7B", UI.Get<System.Collections.Generic.Dictionary<int, frmMotor.MotorRecord>>(f, "Setup")[3].ToolHexString);
                     f.Dispose();
                 }
             }

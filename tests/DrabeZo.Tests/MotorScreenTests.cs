@@ -69,6 +69,10 @@ namespace DrabeZo.Tests
             port.PerformClick();
             Assert.Equal("tabP2", tabs.TabPages[1].Name);
             tabs.SelectedIndex = 1;
+            // With no port at all, send still says so.
+            UI.Get<ToolStripComboBox>(f, "cboPortSMI").Items.Clear();
+            UI.Send(f, "", 0);
+            Assert.Equal(" is Not Opened..." + Environment.NewLine, UI.Get<TextBox>(f, "txtListBox2").Text);
             MainScreenTests.ClearsAndSaysNotOpened(f, UI.Get<TextBox>(f, "txtListBox2"));
             port.PerformClick();
             UI.Pump(100);

@@ -66,8 +66,9 @@ namespace Commond.FilePath
         /// </summary>
         public static string FileName()
         {
-            // Allocates a Process object each call and reads the main module file.
-            return System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName;
+            // Allocates a Process object each call, reads the main module file and releases it.
+            using (System.Diagnostics.Process process = System.Diagnostics.Process.GetCurrentProcess())
+                return process.MainModule.FileName;
         }
     }
 }
