@@ -911,8 +911,8 @@ namespace DrabeZo
             {
                 if (ModeFlag && Mem.ContainsKey(202) && frm.PW.Length == 4)
                 {
-                    // This only runs when key 202 already exists in Mem, so the password must have
-                    // been read or loaded first, and for a password of four ASCII characters.
+                    // This runs only when key 202 already exists in Mem, so the password must have
+                    // been read or loaded first, and only for a password of four ASCII characters.
                     Mem[202].ToolHexData[0] = Encoding.ASCII.GetBytes(frm.PW)[0];
                     Mem[202].ToolHexData[1] = Encoding.ASCII.GetBytes(frm.PW)[1];
                     Mem[202].ToolHexData[2] = Encoding.ASCII.GetBytes(frm.PW)[2];
