@@ -36,17 +36,7 @@ namespace DrabeZo.Tests
                 Assert.Equal(DrabeZo.Properties.Resources.Connect1, connect.Text);
                 Assert.Contains(" is Closed!", UI.Get<TextBox>(f, "txtListBox2").Text);
 
-                // Connecting again to another port opens that port, not the first one.
-                using (StandIn other = new StandIn())
-                {
-                    other.Connect(f);
-                    Assert.Equal(DrabeZo.Properties.Resources.Disconnect, connect.Text);
-                    Assert.Contains("got 01 | - -> answered 01", other.Log);
-                    other.Stop();
-                    UI.Pump(5000);
-                }
-                Assert.Contains(" connection timed out.", UI.Get<TextBox>(f, "txtListBox2").Text);
-                Assert.Equal(DrabeZo.Properties.Resources.Connect1, connect.Text);
+                StandIn.ReconnectsToAnotherPortAndTimesOut(f, "got 01 | - -> answered 01");
                 f.Dispose();
             }
         }

@@ -21,16 +21,7 @@ namespace DrabeZo.Tests
                 connect.PerformClick();
                 Assert.Equal(DrabeZo.Properties.Resources.Connect1, connect.Text);
 
-                // Connecting again to another port opens that port, not the first one.
-                using (StandIn other = new StandIn())
-                {
-                    other.Connect(f);
-                    Assert.Contains("got 02 | - -> answered 02", other.Log);
-                    other.Stop();
-                    UI.Pump(5000);
-                }
-                Assert.Contains(" connection timed out.", UI.Get<TextBox>(f, "txtListBox2").Text);
-                Assert.Equal(DrabeZo.Properties.Resources.Connect1, connect.Text);
+                StandIn.ReconnectsToAnotherPortAndTimesOut(f, "got 02 | - -> answered 02");
                 f.Dispose();
             }
         }

@@ -69,6 +69,26 @@ namespace DrabeZo.Tests
             return log;
         }
 
+        /// <summary>
+        /// Connects a disconnected screen again, to a second stand-in, and checks that the
+        /// keep-alives reach that port, not the first one; then stops it and checks that the
+        /// screen times out.
+        /// </summary>
+        public static void ReconnectsToAnotherPortAndTimesOut(Form screen, string keepAlive)
+        {
+            Button connect = UI.Get<Button>(screen, "btnConnect");
+            using (StandIn other = new StandIn())
+            {
+                other.Connect(screen);
+                Xunit.Assert.Equal(DrabeZo.Properties.Resources.Disconnect, connect.Text);
+                Xunit.Assert.Contains(keepAlive, other.Log);
+                other.Stop();
+                UI.Pump(5000);
+            }
+            Xunit.Assert.Contains(" connection timed out.", UI.Get<TextBox>(screen, "txtListBox2").Text);
+            Xunit.Assert.Equal(DrabeZo.Properties.Resources.Connect1, connect.Text);
+        }
+
         public void Stop()
         {
             if (!process.HasExited)
