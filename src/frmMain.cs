@@ -435,11 +435,11 @@ namespace DrabeZo
                         {
                             if (Readflag)
                             {
-                                if (item.Key == (byte)201)
+                                if (item.Key == 201)
                                 {
                                     process[16] = Convert.ToInt32(Mem[item.Key].ToolHexString, 16);
                                 }
-                                else if (item.Key == (byte)202)
+                                else if (item.Key == 202)
                                 {
                                     process[17] = Convert.ToInt32(Mem[item.Key].ToolHexString, 16);
                                 }
@@ -922,9 +922,9 @@ namespace DrabeZo
                     // The frame is 'W', a two-character address ("CA" = key 202), four value
                     // characters, two checksum characters and the 0x01 terminator: ten bytes in
                     // all.
-                    Send[0] = (System.Byte)(System.Char)'W';
-                    Send[1] = (System.Byte)(System.Char)'C';
-                    Send[2] = (System.Byte)(System.Char)'A';
+                    Send[0] = (byte)'W';
+                    Send[1] = (byte)'C';
+                    Send[2] = (byte)'A';
                     Send[3] = Encoding.ASCII.GetBytes(frm.PW)[0];
                     Send[4] = Encoding.ASCII.GetBytes(frm.PW)[1];
                     Send[5] = Encoding.ASCII.GetBytes(frm.PW)[2];
@@ -1029,40 +1029,40 @@ namespace DrabeZo
                     TNumber = Convert.ToInt32(frm.TargetNumber, 16);
                     if (ModeFlag)
                     {
-                        Send[0] = (System.Byte)(System.Char)'W';
-                        Send[1] = (System.Byte)(System.Char)'C';
+                        Send[0] = (byte)'W';
+                        Send[1] = (byte)'C';
                         // For the loop frame, address "C8" (200) plus value "000T" gives a sum of
                         // 200 + T, so the checksum is 55 - T. For T from 0 to 7 that is "3"
                         // followed by the hex digit of 7 - T. For T = 8 it is 47 = "2F", which is
                         // why 8 is handled on its own.
-                        Send[2] = (System.Byte)(System.Char)'8';
-                        Send[3] = (System.Byte)(System.Char)'0';
-                        Send[4] = (System.Byte)(System.Char)'0';
-                        Send[5] = (System.Byte)(System.Char)'0';
+                        Send[2] = (byte)'8';
+                        Send[3] = (byte)'0';
+                        Send[4] = (byte)'0';
+                        Send[5] = (byte)'0';
                         Send[6] = Encoding.ASCII.GetBytes(Convert.ToString(TNumber, 16))[0];
                         if (TNumber == 8)
                         {
-                            Send[7] = (System.Byte)(System.Char)'2';
-                            Send[8] = (System.Byte)(System.Char)'F';
+                            Send[7] = (byte)'2';
+                            Send[8] = (byte)'F';
                         }
                         else
                         {
-                            Send[7] = (System.Byte)(System.Char)'3';
+                            Send[7] = (byte)'3';
                             Send[8] = Encoding.ASCII.GetBytes(Convert.ToString(7-TNumber, 16))[0];
                         }
                         Send[9] = 0x01;
 
                         // The second frame writes "0001" to address "C9" (201). Its checksum is
                         // 255 - (201 + 0 + 1) = 53 = "35", which is why it is a constant.
-                        Send[10] = (System.Byte)(System.Char)'W';
-                        Send[11] = (System.Byte)(System.Char)'C';
-                        Send[12] = (System.Byte)(System.Char)'9';
-                        Send[13] = (System.Byte)(System.Char)'0';
-                        Send[14] = (System.Byte)(System.Char)'0';
-                        Send[15] = (System.Byte)(System.Char)'0';
-                        Send[16] = (System.Byte)(System.Char)'1';
-                        Send[17] = (System.Byte)(System.Char)'3';
-                        Send[18] = (System.Byte)(System.Char)'5';
+                        Send[10] = (byte)'W';
+                        Send[11] = (byte)'C';
+                        Send[12] = (byte)'9';
+                        Send[13] = (byte)'0';
+                        Send[14] = (byte)'0';
+                        Send[15] = (byte)'0';
+                        Send[16] = (byte)'1';
+                        Send[17] = (byte)'3';
+                        Send[18] = (byte)'5';
                         Send[19] = 0x01;
 
                         // Two replies are expected. CutAndPastePacket decrements CommandLine once
@@ -1119,32 +1119,32 @@ namespace DrabeZo
                 // "RC9" plus "36" and "RCA" plus "35" read keys 201 and 202. Each checksum makes
                 // its pair sum to 255 (0xC9 + 0x36 and 0xCA + 0x35). "LB3" requests the eight
                 // loop-status characters.
-                Lsend[0] = (System.Byte)(System.Char)'R';
-                Lsend[1] = (System.Byte)(System.Char)'C';
-                Lsend[2] = (System.Byte)(System.Char)'9';
-                Lsend[3] = (System.Byte)(System.Char)'3';
-                Lsend[4] = (System.Byte)(System.Char)'6';
+                Lsend[0] = (byte)'R';
+                Lsend[1] = (byte)'C';
+                Lsend[2] = (byte)'9';
+                Lsend[3] = (byte)'3';
+                Lsend[4] = (byte)'6';
                 Lsend[5] = 0x01;
-                Lsend[6] = (System.Byte)(System.Char)'R';
-                Lsend[7] = (System.Byte)(System.Char)'C';
-                Lsend[8] = (System.Byte)(System.Char)'A';
-                Lsend[9] = (System.Byte)(System.Char)'3';
-                Lsend[10] = (System.Byte)(System.Char)'5';
+                Lsend[6] = (byte)'R';
+                Lsend[7] = (byte)'C';
+                Lsend[8] = (byte)'A';
+                Lsend[9] = (byte)'3';
+                Lsend[10] = (byte)'5';
                 Lsend[11] = 0x01;
 
-                Lsend[12] = (System.Byte)(System.Char)'L';
-                Lsend[13] = (System.Byte)(System.Char)'B';
-                Lsend[14] = (System.Byte)(System.Char)'3';
+                Lsend[12] = (byte)'L';
+                Lsend[13] = (byte)'B';
+                Lsend[14] = (byte)'3';
                 Lsend[15] = 0x01;
 
                 // Builds eight read frames: 'R', '8', the program number 1 to 8, then a
                 // two-character checksum. For program 1: 0x81 = 129 and 255 - 129 = 126 = "7E". In
                 // general, 15 - (i + 1) is the low digit of 0x7F - i.
                 for (int i = 0;i < 8; i++) {
-                    Send[i * 6] = (System.Byte)(System.Char)'R';
-                    Send[i * 6 + 1] = (System.Byte)(System.Char)'8';
+                    Send[i * 6] = (byte)'R';
+                    Send[i * 6 + 1] = (byte)'8';
                     Send[i * 6 + 2] = Encoding.ASCII.GetBytes(Convert.ToString(i + 1, 16).ToUpper())[0];
-                    Send[i * 6 + 3] = (System.Byte)(System.Char)'7';
+                    Send[i * 6 + 3] = (byte)'7';
                     Send[i * 6 + 4] = Encoding.ASCII.GetBytes(Convert.ToString(15 - (i + 1), 16).ToUpper())[0];
                     Send[i * 6 + 5] = 0x01;
                 }
@@ -1242,7 +1242,7 @@ namespace DrabeZo
                         }
                         else
                         {
-                            Send[TC] = (System.Byte)(System.Char)'W';
+                            Send[TC] = (byte)'W';
                             Send[TC + 1] = Encoding.ASCII.GetBytes(Convert.ToString(PCount, 16).ToUpper())[0];
                             Send[TC + 2] = Encoding.ASCII.GetBytes(Convert.ToString(I, 16).ToUpper())[0];
                             switch (i)
@@ -1375,13 +1375,13 @@ namespace DrabeZo
                     Thread.Sleep(100);
                     // This frame writes "0001" to address "68" (104). Its checksum is 255 - (104 +
                     // 0 + 1) = 150 = "96".
-                    Send[0] = (System.Byte)(System.Char)'W';
-                    Send[1] = (System.Byte)(System.Char)'6';
-                    Send[2] = (System.Byte)(System.Char)'8';
-                    Send[3] = (System.Byte)(System.Char)'0';
-                    Send[4] = (System.Byte)(System.Char)'0';
-                    Send[5] = (System.Byte)(System.Char)'0';
-                    Send[6] = (System.Byte)(System.Char)'1';
+                    Send[0] = (byte)'W';
+                    Send[1] = (byte)'6';
+                    Send[2] = (byte)'8';
+                    Send[3] = (byte)'0';
+                    Send[4] = (byte)'0';
+                    Send[5] = (byte)'0';
+                    Send[6] = (byte)'1';
                     Nc = Convert.ToInt16(((char)Send[1]).ToString() + ((char)Send[2]).ToString(), 16);
                     Nc += Convert.ToInt16(((char)Send[3]).ToString() + ((char)Send[4]).ToString(), 16);
                     Nc += Convert.ToInt16(((char)Send[5]).ToString() + ((char)Send[6]).ToString(), 16);
