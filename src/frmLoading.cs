@@ -42,7 +42,7 @@ namespace DrabeZo
         private void btnTools_Click(object sender, EventArgs e)
         {
             IsOpen = true;
-            SelectIndex = 1;
+            SelectIndex = (int)Project.SelectIndex.MAIN;
 
             Form.ActiveForm.Close();
 
@@ -51,7 +51,7 @@ namespace DrabeZo
         private void btnData_Click(object sender, EventArgs e)
         {
             IsOpen = true;
-            SelectIndex = 3;
+            SelectIndex = (int)Project.SelectIndex.DATABASE;
             Form.ActiveForm.Close();
 
         }
@@ -59,7 +59,7 @@ namespace DrabeZo
         private void btnMotor_Click(object sender, EventArgs e)
         {
             IsOpen = true;
-            SelectIndex = 2;
+            SelectIndex = (int)Project.SelectIndex.MOTOR;
             Form.ActiveForm.Close();
 
         }
