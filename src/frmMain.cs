@@ -348,8 +348,6 @@ namespace DrabeZo
         /// <param name="e"></param>
         private void btnConnect_Click(object sender, EventArgs e)
         {
-            string Sendstring = string.Empty;
-
             // OpenComport fails for a port that is already open, and that case goes to the
             // disconnect branch.
             if (!ConnectFlag && OpenComport())
@@ -398,7 +396,6 @@ namespace DrabeZo
         private void time_KeepOnline_Tick(object sender, EventArgs e)
         {
             byte[] SetKeepOnline = new byte[1];
-            string Response = string.Empty;
             int CYint = 0;
             int CXint = 0;
 
@@ -1210,7 +1207,6 @@ namespace DrabeZo
             int PCount = 0;
             int I = cboProcess.SelectedIndex;
             int Nc = 0;
-            string sMessage = string.Empty;
 
             if (ModeFlag)
             {
@@ -1506,9 +1502,6 @@ namespace DrabeZo
             byte[] WriteData = new byte[84];
             byte[] ByteValue = new byte[4];
             int CommandIndex = 0;
-            int Target = 0;
-            int Index = cboProcess.SelectedIndex;
-            int PIndex = 0;
             bool FileSave = false;
             // The saved file is always 690 bytes. Any unused records stay zero, which the loader
             // skips.
@@ -1693,11 +1686,6 @@ namespace DrabeZo
         /// <param name="content">Bytes received.</param>
         public void ShowReadData(byte[] content)
         {
-            string Response = string.Empty;
-            string Command = string.Empty;
-
-            byte[] CommandSN = new byte[4];
-
             CutAndPastePacket(content);
         }
 
@@ -2047,7 +2035,6 @@ namespace DrabeZo
             }
             catch (Exception ex)
             {
-                string X = ex.InnerException != null ? ex.InnerException.Message : ex.Message;
                 Console.WriteLine("CutAndPastePacket Exception：" + ex.Message);
             }
         }
@@ -2429,7 +2416,6 @@ namespace DrabeZo
         public void ExchangeProcessWrite(int[] StepValue)
         {
             byte[] Send = new byte[12];
-            char[] ChangeC;
             int j = 0;
             int Nc = 0;
 
@@ -2484,7 +2470,6 @@ namespace DrabeZo
         public byte[] ConvertData(byte[] data)
         {
             byte[] Result = new byte[4];
-            byte[] Data = data;
             int Value = 0;
 
             // For example, 0x01, 0x90 → 400 → "0190".
@@ -2708,8 +2693,6 @@ namespace DrabeZo
             try
             {
                 DBSQLite Sql = new DBSQLite();
-                DataTable dt = new DataTable();
-                DateTime CcurDATE = DateTime.Now;
                 string selectCmd = string.Empty;
 
                 Sql.CreateSQLiteDatabase(dbName);

@@ -196,7 +196,6 @@ namespace DrabeZo
         }
         private void btnConnect_Click(object sender, EventArgs e)
         {
-            String Temp = string.Empty;
             // Connect runs only when not already connected and the port actually opens. Any other
             // click goes through the disconnect path.
             if ((ConnectFlag == false) && OpenComport() == true)
@@ -274,7 +273,6 @@ namespace DrabeZo
         private void time_KeepOnline_Tick(object sender, EventArgs e)
         {
             Byte[] ShowOnLine = new byte[1];
-            string showByte = string.Empty;
             // update time in statusbar
             statusTime01.Text = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
             if (ConnectFlag == true)
@@ -420,7 +418,6 @@ namespace DrabeZo
       
         private void tsBtnRead_Click(object sender, EventArgs e)
         {
-            Byte[] ReadMotor = new byte[112];
             Byte[] SendBuff = new byte[7];
             int CalCRC = 0;
             if (ModeFlag == true)
@@ -500,7 +497,6 @@ namespace DrabeZo
         {
             Byte[] WriteMotor;
             int CommandCount = 0, CalCRC = 0;
-            string Temp = string.Empty;
             int TabP1P3 = 0;
             if (ModeFlag == true)
             {
@@ -760,9 +756,6 @@ namespace DrabeZo
         // Show Data ...
         public void ShowReadData(Byte[] content)
         {
-            string showbyte = string.Empty; //
-            string SBinary = string.Empty; // Status Binary
-            byte[] bytem = new byte[4];
             // Cut & Pasre
             CutAndPastePacket(content);
         }
@@ -972,7 +965,6 @@ namespace DrabeZo
             {
                 // Parse errors are swallowed so the receive thread keeps running. The bytes from
                 // that call are lost.
-                string errorMsg = ex.InnerException != null ? ex.InnerException.Message : ex.Message;
                 Console.WriteLine("CutAndPastePacket Exception：" + ex.Message);
             }
         }
