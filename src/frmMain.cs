@@ -1620,7 +1620,7 @@ namespace DrabeZo
         private List<string> GetComPortList()
         {
             string[] ports = SerialPort.GetPortNames();
-            List<string> lits = new List<string>(ports);
+            List<string> list = new List<string>(ports);
             Comparison<string> mc = delegate (string name1, string name2)
             {
                 // Port names are sorted by the number after the three-letter prefix, so COM10
@@ -1630,8 +1630,8 @@ namespace DrabeZo
                 int portNum2 = Convert.ToInt32(name2.Remove(0, 3));
                 return portNum1 - portNum2;
             };
-            lits.Sort(mc);
-            return lits;
+            list.Sort(mc);
+            return list;
         }
 
         /// <summary>
@@ -1698,9 +1698,9 @@ namespace DrabeZo
             int stream_sum = Response.Length + OverCount;
             byte[] stream = new byte[stream_sum];
             byte[] ConvertByte = new byte[2];
-            byte[] SendParameter = new byte[4];
+            byte[] ParameterHex = new byte[4];
             // Loop status values
-            byte[] value_true = new byte[8];
+            byte[] LoopValue = new byte[8];
 
             int k = 0;
             int PacketCount = 0;
@@ -1845,14 +1845,14 @@ namespace DrabeZo
                             // per program. The next ten bytes are skipped so they are not parsed
                             // again as frames.
                             SlideWindow = 10;
-                            value_true[0] = Response[i + 1];
-                            value_true[1] = Response[i + 2];
-                            value_true[2] = Response[i + 3];
-                            value_true[3] = Response[i + 4];
-                            value_true[4] = Response[i + 5];
-                            value_true[5] = Response[i + 6];
-                            value_true[6] = Response[i + 7];
-                            value_true[7] = Response[i + 8];
+                            LoopValue[0] = Response[i + 1];
+                            LoopValue[1] = Response[i + 2];
+                            LoopValue[2] = Response[i + 3];
+                            LoopValue[3] = Response[i + 4];
+                            LoopValue[4] = Response[i + 5];
+                            LoopValue[5] = Response[i + 6];
+                            LoopValue[6] = Response[i + 7];
+                            LoopValue[7] = Response[i + 8];
                             LoopModeFlag = true;
                         }
                         i++;
@@ -1919,11 +1919,11 @@ namespace DrabeZo
                                 ConvertByte[1] = stream[i * ReadHeader + 2 * (j + 1) + 1];
                                 // Each value comes as two raw bytes, big-endian, and is stored as
                                 // four ASCII hex characters, like the single-value replies.
-                                SendParameter = ConvertData(ConvertByte);
+                                ParameterHex = ConvertData(ConvertByte);
 
                                 if ((!Mem.ContainsKey(TN)) && (TN >= 0))
                                 {
-                                    Mem.Add(TN, new ToolDataRecord(SendParameter));
+                                    Mem.Add(TN, new ToolDataRecord(ParameterHex));
                                 }
                                 else
                                 {
@@ -1931,10 +1931,10 @@ namespace DrabeZo
                                     {
                                         if (item.Key == TN)
                                         {
-                                            Mem[TN].ToolHexData[0] = SendParameter[0];
-                                            Mem[TN].ToolHexData[1] = SendParameter[1];
-                                            Mem[TN].ToolHexData[2] = SendParameter[2];
-                                            Mem[TN].ToolHexData[3] = SendParameter[3];
+                                            Mem[TN].ToolHexData[0] = ParameterHex[0];
+                                            Mem[TN].ToolHexData[1] = ParameterHex[1];
+                                            Mem[TN].ToolHexData[2] = ParameterHex[2];
+                                            Mem[TN].ToolHexData[3] = ParameterHex[3];
                                             Mem[TN].ConverHexString();
                                         }
                                     }
@@ -1955,7 +1955,7 @@ namespace DrabeZo
                     {
                         for (int i = 0; i < 8; i++)
                         {
-                            LoopSatus[i] = Convert.ToUInt16(((char)value_true[i]).ToString(), 16);
+                            LoopSatus[i] = Convert.ToUInt16(((char)LoopValue[i]).ToString(), 16);
                         }
                         LoopModeFlag = false;
                     }

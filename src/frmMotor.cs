@@ -272,14 +272,14 @@ namespace DrabeZo
         }
         private void time_KeepOnline_Tick(object sender, EventArgs e)
         {
-            Byte[] ShowOnLine = new byte[1];
+            Byte[] SetKeepOnline = new byte[1];
             // update time in statusbar
             statusTime01.Text = System.DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
             if (ConnectFlag == true)
             {
                 // A single 0x02 is sent every tick unless a writer thread is still running. The
                 // controller's 0x02 reply keeps the link marked online.
-                if (tWrite == null || !tWrite.IsAlive) {ShowOnLine[0] = 0b00000010; SendCommand(ShowOnLine); } //  strat communicati
+                if (tWrite == null || !tWrite.IsAlive) {SetKeepOnline[0] = 0b00000010; SendCommand(SetKeepOnline); } //  strat communicati
                 if (ModeFlag == true)
                 {
                     // 顯示綠色的圖示(連上)
@@ -766,7 +766,7 @@ namespace DrabeZo
             // new data. This lets a frame split across two serial reads be checked as a whole.
             int total = Response.Length + OverCount;
             byte[] DataByte = new byte[total];
-            byte[] CalCRC = new byte[2];
+            byte[] ExpectCRC = new byte[2];
             byte[] ToolHex=new byte[4];
             int RecordCount = 0;
             int TotalCount = 0;
@@ -829,17 +829,17 @@ namespace DrabeZo
                                         if (CalcCRC >= 0x100) CalcCRC %= 0x100;
                                         if (0xFF - CalcCRC > 15)
                                         {
-                                            CalCRC[0] = Encoding.ASCII.GetBytes(Convert.ToString(0xFF - CalcCRC, 16).ToUpper())[0];
-                                            CalCRC[1] = Encoding.ASCII.GetBytes(Convert.ToString(0xFF - CalcCRC, 16).ToUpper())[1];
+                                            ExpectCRC[0] = Encoding.ASCII.GetBytes(Convert.ToString(0xFF - CalcCRC, 16).ToUpper())[0];
+                                            ExpectCRC[1] = Encoding.ASCII.GetBytes(Convert.ToString(0xFF - CalcCRC, 16).ToUpper())[1];
                                         }
                                         else
                                         {
-                                            CalCRC[0] = 0x30;
-                                            CalCRC[1] = Encoding.ASCII.GetBytes(Convert.ToString(0xFF - CalcCRC, 16).ToUpper())[0];
+                                            ExpectCRC[0] = 0x30;
+                                            ExpectCRC[1] = Encoding.ASCII.GetBytes(Convert.ToString(0xFF - CalcCRC, 16).ToUpper())[0];
                                         }
                                         // A frame whose checksum does not match is dropped without
                                         // logging. The scan then goes on from the next byte.
-                                        if (Response[i + 7] == CalCRC[0] && Response[i + 8] == CalCRC[1])
+                                        if (Response[i + 7] == ExpectCRC[0] && Response[i + 8] == ExpectCRC[1])
                                         {
                                             for (int j = i; j < i + CutSize; j++)
                                             {
